@@ -4,12 +4,9 @@ public partial class Starter
 {
 	public static string CDollarParser1(string line)
 	{
-		string firstPass = line.Replace(StringDecoder.ReadResourceString("", 63070), StringDecoder.ReadResourceString("", 60086));
-		line = firstPass;
-		string secondPass = line.Replace(StringDecoder.ReadResourceString("", 60899), StringDecoder.ReadResourceString("", 62224));
-		line = secondPass;
-		string thirdPass = line.Replace(StringDecoder.ReadResourceString("", 58831), StringDecoder.ReadResourceString("", 60649));
-		line = thirdPass;
+		line = line.Replace(StringDecoder.ReadResourceString("", 63070), StringDecoder.ReadResourceString("", 60086));
+		line = line.Replace(StringDecoder.ReadResourceString("", 60899), StringDecoder.ReadResourceString("", 62224));
+		line = line.Replace(StringDecoder.ReadResourceString("", 58831), StringDecoder.ReadResourceString("", 60649));
 
 		line = line.Replace(StringDecoder.ReadResourceString("", 58360), StringDecoder.ReadResourceString("", 58475));
 		line = line.Replace(StringDecoder.ReadResourceString("", 62187), StringDecoder.ReadResourceString("", 62014));
